@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Security;
-using LorratecBriverel.Native;
+using BrireTo.Native;
 using msclr;
 using std;
 
@@ -622,7 +622,7 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe object GetHandleTarget(at* handle)
 	{
-		nint value = new nint(*(int*)handle);
+		nint value = *(int*)handle;
 		return GCHandle.FromIntPtr(value).Target;
 	}
 
@@ -632,7 +632,7 @@ internal partial class Module1
 	{
 		// Changes the target of the existing GCHandle in place; the slot keeps the same handle
 		// value, so every native copy of this slot sees the new object.
-		nint value = new nint(*(int*)handle);
+		nint value = *(int*)handle;
 		GCHandle gcHandle = GCHandle.FromIntPtr(value);
 		gcHandle.Target = target;
 		return handle;
@@ -764,7 +764,7 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe void FreeHandle(at* handle)
 	{
-		nint value = new nint(*(int*)handle);
+		nint value = *(int*)handle;
 		GCHandle.FromIntPtr(value).Free();
 		*(int*)handle = 0;
 	}

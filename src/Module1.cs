@@ -7,9 +7,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* CArrayHeaderAddress ( BrireTo.Native.CArray *source ) 
     {
-        // The cast to char* makes the subtraction count bytes rather than whole CArray elements.
+        // The cast to byte* makes the subtraction count bytes rather than whole CArray elements.
         // Without it, the pointer would move back 8 * sizeof(CArray) bytes.
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     /// <summary>
@@ -30,7 +30,7 @@ internal partial class Module1
     
         // Adds back the 8 bytes that CArrayHeaderAddress removed, so header 0x1000 gives interface
         // 0x1008. Each Release helper must use the same constant as its HeaderAddress partner.
-        inner = (BrireTo.Native.CArray *)((char *)source + 8);
+        inner = (BrireTo.Native.CArray *)((byte *)source + 8);
         // kom runs on the concrete view first. knl then runs on the same address, read as IList.
         kom(inner);
         // The IList view shares its address with the CArray interface, so no extra offset is
@@ -54,7 +54,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ArrayStringWrapperHeaderAddress ( BrireTo.Native.Array_StringWrapper *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.Array_StringWrapper* CastArrayStringWrapper ( BrireTo.Native.Array_StringWrapper *source, BrireTo.Native.Array_StringWrapper *unused ) 
@@ -70,12 +70,12 @@ internal partial class Module1
         BrireTo.Native.Array_StringWrapper *inner;
     
         // header+8 is the first interface. For a header at 0x2000, inner is 0x2008.
-        inner = (BrireTo.Native.Array_StringWrapper *)((char *)source + 8);
+        inner = (BrireTo.Native.Array_StringWrapper *)((byte *)source + 8);
         kpo(inner);
         // The typed IList_StringWrapper view sits 8 bytes after the first interface, at header+16
         // (0x2010 in the example above). It is handled between the concrete step and the base
         // step.
-        kpi((BrireTo.Native.IList_StringWrapper *)((char *)source + 16));
+        kpi((BrireTo.Native.IList_StringWrapper *)((byte *)source + 16));
         // The base IList view comes last and reuses the first interface address, matching the
         // order used by every array Release helper here.
         knl((BrireTo.Native.IList *)inner);
@@ -91,7 +91,7 @@ internal partial class Module1
     }
     internal static unsafe void* ArrayInt32HeaderAddress ( BrireTo.Native.Array_int32_t *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.Array_int32_t* CastArrayInt32 ( BrireTo.Native.Array_int32_t *source, BrireTo.Native.Array_int32_t *unused ) 
@@ -106,9 +106,9 @@ internal partial class Module1
     {
         BrireTo.Native.Array_int32_t *inner;
     
-        inner = (BrireTo.Native.Array_int32_t *)((char *)source + 8);
+        inner = (BrireTo.Native.Array_int32_t *)((byte *)source + 8);
         knx(inner);
-        knr((BrireTo.Native.IList_int32_t *)((char *)source + 16));
+        knr((BrireTo.Native.IList_int32_t *)((byte *)source + 16));
         knl((BrireTo.Native.IList *)inner);
     }
     internal static unsafe void* IListInt64Address ( BrireTo.Native.IList_int64_t *source ) 
@@ -122,7 +122,7 @@ internal partial class Module1
     }
     internal static unsafe void* ArrayInt64HeaderAddress ( BrireTo.Native.Array_int64_t *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.Array_int64_t* CastArrayInt64 ( BrireTo.Native.Array_int64_t *source, BrireTo.Native.Array_int64_t *unused ) 
@@ -138,9 +138,9 @@ internal partial class Module1
     {
         BrireTo.Native.Array_int64_t *inner;
     
-        inner = (BrireTo.Native.Array_int64_t *)((char *)source + 8);
+        inner = (BrireTo.Native.Array_int64_t *)((byte *)source + 8);
         koh(inner);
-        kob((BrireTo.Native.IList_int64_t *)((char *)source + 16));
+        kob((BrireTo.Native.IList_int64_t *)((byte *)source + 16));
         knl((BrireTo.Native.IList *)inner);
     }
     
@@ -164,7 +164,7 @@ internal partial class Module1
     }
     internal static unsafe void* SCalData2HeaderAddress ( BrireTo.Native.SCalData2_t *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.SCalData2_t* CastSCalData2 ( BrireTo.Native.SCalData2_t *source, BrireTo.Native.SCalData2_t *unused ) 
@@ -179,7 +179,7 @@ internal partial class Module1
     {
         BrireTo.Native.SCalData2_t *inner;
     
-        inner = (BrireTo.Native.SCalData2_t *)((char *)source + 8);
+        inner = (BrireTo.Native.SCalData2_t *)((byte *)source + 8);
         kuu(inner);
         // The conversion interface shares the first interface address (header+8), so no second
         // offset is needed.
@@ -196,7 +196,7 @@ internal partial class Module1
     }
     internal static unsafe void* ArrayFloatHeaderAddress ( BrireTo.Native.Array_float *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.Array_float* CastArrayFloat ( BrireTo.Native.Array_float *source, BrireTo.Native.Array_float *unused ) 
@@ -211,14 +211,14 @@ internal partial class Module1
     {
         BrireTo.Native.Array_float *inner;
     
-        inner = (BrireTo.Native.Array_float *)((char *)source + 8);
+        inner = (BrireTo.Native.Array_float *)((byte *)source + 8);
         kuo(inner);
-        kui((BrireTo.Native.IList_float *)((char *)source + 16));
+        kui((BrireTo.Native.IList_float *)((byte *)source + 16));
         knl((BrireTo.Native.IList *)inner);
     }
     internal static unsafe void* SPTBInfoHeaderAddress ( BrireTo.Native.SPTBInfo_t *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.SPTBInfo_t* CastSPTBInfo ( BrireTo.Native.SPTBInfo_t *source, BrireTo.Native.SPTBInfo_t *unused ) 
@@ -229,7 +229,7 @@ internal partial class Module1
     {
         BrireTo.Native.SPTBInfo_t *inner;
     
-        inner = (BrireTo.Native.SPTBInfo_t *)((char *)source + 8);
+        inner = (BrireTo.Native.SPTBInfo_t *)((byte *)source + 8);
         kws(inner);
         kuh((BrireTo.Native.ISupportByteArrayConversion *)inner);
     }
@@ -249,7 +249,7 @@ internal partial class Module1
     internal static unsafe void* IGeneralMetaBlockHeaderAddress ( BrireTo.Native.IGeneralMetaBlock *source ) 
     {
         // For an interface at 0x3010, this returns the header at 0x3004.
-        return (char *)source - 12;
+        return (byte *)source - 12;
     }
     
     internal static unsafe BrireTo.Native.IGeneralMetaBlock* CastIGeneralMetaBlock ( BrireTo.Native.IGeneralMetaBlock *source, BrireTo.Native.IGeneralMetaBlock *unused ) 
@@ -264,7 +264,7 @@ internal partial class Module1
     {
         BrireTo.Native.IGeneralMetaBlock *inner;
     
-        inner = (BrireTo.Native.IGeneralMetaBlock *)((char *)source + 12);
+        inner = (BrireTo.Native.IGeneralMetaBlock *)((byte *)source + 12);
         lcf(inner);
         // The IMetaBlock base view is released last, at the same address as the derived interface.
         lbh((BrireTo.Native.IMetaBlock *)inner);
@@ -280,7 +280,7 @@ internal partial class Module1
     }
     internal static unsafe void* CGeneralInfoHeaderAddress ( BrireTo.Native.CGeneralInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.CGeneralInfo* CastCGeneralInfo ( BrireTo.Native.CGeneralInfo *source, BrireTo.Native.CGeneralInfo *unused ) 
@@ -291,13 +291,13 @@ internal partial class Module1
     {
         BrireTo.Native.CGeneralInfo *inner;
     
-        inner = (BrireTo.Native.CGeneralInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.CGeneralInfo *)((byte *)source + 8);
         lbq(inner);
         lbj((BrireTo.Native.IGeneralInfo *)inner);
     }
     internal static unsafe void* IEditBandMetaBlockHeaderAddress ( BrireTo.Native.IEditBandMetaBlock *source ) 
     {
-        return (char *)source - 12;
+        return (byte *)source - 12;
     }
     
     internal static unsafe BrireTo.Native.IEditBandMetaBlock* CastIEditBandMetaBlock ( BrireTo.Native.IEditBandMetaBlock *source, BrireTo.Native.IEditBandMetaBlock *unused ) 
@@ -308,7 +308,7 @@ internal partial class Module1
     {
         BrireTo.Native.IEditBandMetaBlock *inner;
     
-        inner = (BrireTo.Native.IEditBandMetaBlock *)((char *)source + 12);
+        inner = (BrireTo.Native.IEditBandMetaBlock *)((byte *)source + 12);
         lhd(inner);
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
@@ -323,7 +323,7 @@ internal partial class Module1
     }
     internal static unsafe void* CEditBandInfoHeaderAddress ( BrireTo.Native.CEditBandInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.CEditBandInfo* CastCEditBandInfo ( BrireTo.Native.CEditBandInfo *source, BrireTo.Native.CEditBandInfo *unused ) 
@@ -334,7 +334,7 @@ internal partial class Module1
     {
         BrireTo.Native.CEditBandInfo *inner;
     
-        inner = (BrireTo.Native.CEditBandInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.CEditBandInfo *)((byte *)source + 8);
         lcx(inner);
         lcp((BrireTo.Native.IEditBandInfo *)inner);
     }
@@ -359,7 +359,7 @@ internal partial class Module1
     }
     internal static unsafe void* SortedListInt32CEditBandInfoHeaderAddress ( BrireTo.Native.SortedList_int32_t_CEditBandInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.SortedList_int32_t_CEditBandInfo* CastSortedListInt32CEditBandInfo ( BrireTo.Native.SortedList_int32_t_CEditBandInfo *source, BrireTo.Native.SortedList_int32_t_CEditBandInfo *unused ) 
@@ -374,11 +374,11 @@ internal partial class Module1
     {
         BrireTo.Native.SortedList_int32_t_CEditBandInfo *inner;
     
-        inner = (BrireTo.Native.SortedList_int32_t_CEditBandInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.SortedList_int32_t_CEditBandInfo *)((byte *)source + 8);
         lfd(inner);
         // The untyped IDictionary is handled before the typed dictionary view. Both come after the
         // concrete step lfd.
-        len((BrireTo.Native.IDictionary *)((char *)source + 16));
+        len((BrireTo.Native.IDictionary *)((byte *)source + 16));
         // The typed IDictionary_int32_t_CEditBandInfo view is the last step and shares the first
         // interface address.
         ldy((BrireTo.Native.IDictionary_int32_t_CEditBandInfo *)inner);
@@ -403,7 +403,7 @@ internal partial class Module1
     }
     internal static unsafe void* IChartMetaBlockHeaderAddress ( BrireTo.Native.IChartMetaBlock *source ) 
     {
-        return (char *)source - 12;
+        return (byte *)source - 12;
     }
     
     internal static unsafe BrireTo.Native.IChartMetaBlock* CastIChartMetaBlock ( BrireTo.Native.IChartMetaBlock *source, BrireTo.Native.IChartMetaBlock *unused ) 
@@ -414,7 +414,7 @@ internal partial class Module1
     {
         BrireTo.Native.IChartMetaBlock *inner;
     
-        inner = (BrireTo.Native.IChartMetaBlock *)((char *)source + 12);
+        inner = (BrireTo.Native.IChartMetaBlock *)((byte *)source + 12);
         lie(inner);
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
@@ -429,7 +429,7 @@ internal partial class Module1
     }
     internal static unsafe void* CChartInfoHeaderAddress ( BrireTo.Native.CChartInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.CChartInfo* CastCChartInfo ( BrireTo.Native.CChartInfo *source, BrireTo.Native.CChartInfo *unused ) 
@@ -440,7 +440,7 @@ internal partial class Module1
     {
         BrireTo.Native.CChartInfo *inner;
     
-        inner = (BrireTo.Native.CChartInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.CChartInfo *)((byte *)source + 8);
         lhp(inner);
         lho((BrireTo.Native.IChartInfo *)inner);
     }
@@ -455,7 +455,7 @@ internal partial class Module1
     }
     internal static unsafe void* ICommentMetaBlockHeaderAddress ( BrireTo.Native.ICommentMetaBlock *source ) 
     {
-        return (char *)source - 12;
+        return (byte *)source - 12;
     }
     
     internal static unsafe BrireTo.Native.ICommentMetaBlock* CastICommentMetaBlock ( BrireTo.Native.ICommentMetaBlock *source, BrireTo.Native.ICommentMetaBlock *unused ) 
@@ -466,7 +466,7 @@ internal partial class Module1
     {
         BrireTo.Native.ICommentMetaBlock *inner;
     
-        inner = (BrireTo.Native.ICommentMetaBlock *)((char *)source + 12);
+        inner = (BrireTo.Native.ICommentMetaBlock *)((byte *)source + 12);
         lml(inner);
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
@@ -481,7 +481,7 @@ internal partial class Module1
     }
     internal static unsafe void* CMarkerInfoHeaderAddress ( BrireTo.Native.CMarkerInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.CMarkerInfo* CastCMarkerInfo ( BrireTo.Native.CMarkerInfo *source, BrireTo.Native.CMarkerInfo *unused ) 
@@ -492,7 +492,7 @@ internal partial class Module1
     {
         BrireTo.Native.CMarkerInfo *inner;
     
-        inner = (BrireTo.Native.CMarkerInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.CMarkerInfo *)((byte *)source + 8);
         lix(inner);
         lio((BrireTo.Native.IMarkerInfo *)inner);
     }
@@ -507,7 +507,7 @@ internal partial class Module1
     }
     internal static unsafe void* ListCMarkerInfoHeaderAddress ( BrireTo.Native.List_CMarkerInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.List_CMarkerInfo* CastListCMarkerInfo ( BrireTo.Native.List_CMarkerInfo *source, BrireTo.Native.List_CMarkerInfo *unused ) 
@@ -523,10 +523,10 @@ internal partial class Module1
     {
         BrireTo.Native.List_CMarkerInfo *inner;
     
-        inner = (BrireTo.Native.List_CMarkerInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.List_CMarkerInfo *)((byte *)source + 8);
         lkn(inner);
         // The untyped IList is at +16 here, the reverse of the array layout.
-        knl((BrireTo.Native.IList *)((char *)source + 16));
+        knl((BrireTo.Native.IList *)((byte *)source + 16));
         ljs((BrireTo.Native.IList_CMarkerInfo *)inner);
     }
     internal static unsafe void* IComparerCMarkerInfoAddress ( BrireTo.Native.IComparer_CMarkerInfo *source ) 
@@ -540,7 +540,7 @@ internal partial class Module1
     }
     internal static unsafe void* ArrayCMarkerInfoHeaderAddress ( BrireTo.Native.Array_CMarkerInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.Array_CMarkerInfo* CastArrayCMarkerInfo ( BrireTo.Native.Array_CMarkerInfo *source, BrireTo.Native.Array_CMarkerInfo *unused ) 
@@ -555,14 +555,14 @@ internal partial class Module1
     {
         BrireTo.Native.Array_CMarkerInfo *inner;
     
-        inner = (BrireTo.Native.Array_CMarkerInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.Array_CMarkerInfo *)((byte *)source + 8);
         lki(inner);
-        ljs((BrireTo.Native.IList_CMarkerInfo *)((char *)source + 16));
+        ljs((BrireTo.Native.IList_CMarkerInfo *)((byte *)source + 16));
         knl((BrireTo.Native.IList *)inner);
     }
     internal static unsafe void* IRt60DecayMetaBlockHeaderAddress ( BrireTo.Native.IRt60DecayMetaBlock *source ) 
     {
-        return (char *)source - 12;
+        return (byte *)source - 12;
     }
     
     internal static unsafe BrireTo.Native.IRt60DecayMetaBlock* CastIRt60DecayMetaBlock ( BrireTo.Native.IRt60DecayMetaBlock *source, BrireTo.Native.IRt60DecayMetaBlock *unused ) 
@@ -573,7 +573,7 @@ internal partial class Module1
     {
         BrireTo.Native.IRt60DecayMetaBlock *inner;
     
-        inner = (BrireTo.Native.IRt60DecayMetaBlock *)((char *)source + 12);
+        inner = (BrireTo.Native.IRt60DecayMetaBlock *)((byte *)source + 12);
         lrk(inner);
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
@@ -588,7 +588,7 @@ internal partial class Module1
     }
     internal static unsafe void* CRt60DecayInfoHeaderAddress ( BrireTo.Native.CRt60DecayInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.CRt60DecayInfo* CastCRt60DecayInfo ( BrireTo.Native.CRt60DecayInfo *source, BrireTo.Native.CRt60DecayInfo *unused ) 
@@ -599,7 +599,7 @@ internal partial class Module1
     {
         BrireTo.Native.CRt60DecayInfo *inner;
     
-        inner = (BrireTo.Native.CRt60DecayInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.CRt60DecayInfo *)((byte *)source + 8);
         loi(inner);
         lod((BrireTo.Native.IRt60DecayInfo *)inner);
     }
@@ -614,7 +614,7 @@ internal partial class Module1
     }
     internal static unsafe void* ListCRt60DecayInfoHeaderAddress ( BrireTo.Native.List_CRt60DecayInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.List_CRt60DecayInfo* CastListCRt60DecayInfo ( BrireTo.Native.List_CRt60DecayInfo *source, BrireTo.Native.List_CRt60DecayInfo *unused ) 
@@ -628,9 +628,9 @@ internal partial class Module1
     {
         BrireTo.Native.List_CRt60DecayInfo *inner;
     
-        inner = (BrireTo.Native.List_CRt60DecayInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.List_CRt60DecayInfo *)((byte *)source + 8);
         lpm(inner);
-        knl((BrireTo.Native.IList *)((char *)source + 16));
+        knl((BrireTo.Native.IList *)((byte *)source + 16));
         lor((BrireTo.Native.IList_CRt60DecayInfo *)inner);
     }
     internal static unsafe void* IComparerCRt60DecayInfoAddress ( BrireTo.Native.IComparer_CRt60DecayInfo *source ) 
@@ -644,7 +644,7 @@ internal partial class Module1
     }
     internal static unsafe void* ArrayCRt60DecayInfoHeaderAddress ( BrireTo.Native.Array_CRt60DecayInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.Array_CRt60DecayInfo* CastArrayCRt60DecayInfo ( BrireTo.Native.Array_CRt60DecayInfo *source, BrireTo.Native.Array_CRt60DecayInfo *unused ) 
@@ -658,14 +658,14 @@ internal partial class Module1
     {
         BrireTo.Native.Array_CRt60DecayInfo *inner;
     
-        inner = (BrireTo.Native.Array_CRt60DecayInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.Array_CRt60DecayInfo *)((byte *)source + 8);
         lph(inner);
-        lor((BrireTo.Native.IList_CRt60DecayInfo *)((char *)source + 16));
+        lor((BrireTo.Native.IList_CRt60DecayInfo *)((byte *)source + 16));
         knl((BrireTo.Native.IList *)inner);
     }
     internal static unsafe void* ISoundRecordMetaBlockHeaderAddress ( BrireTo.Native.ISoundRecordMetaBlock *source ) 
     {
-        return (char *)source - 12;
+        return (byte *)source - 12;
     }
     
     internal static unsafe BrireTo.Native.ISoundRecordMetaBlock* CastISoundRecordMetaBlock ( BrireTo.Native.ISoundRecordMetaBlock *source, BrireTo.Native.ISoundRecordMetaBlock *unused ) 
@@ -676,7 +676,7 @@ internal partial class Module1
     {
         BrireTo.Native.ISoundRecordMetaBlock *inner;
     
-        inner = (BrireTo.Native.ISoundRecordMetaBlock *)((char *)source + 12);
+        inner = (BrireTo.Native.ISoundRecordMetaBlock *)((byte *)source + 12);
         ltc(inner);
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
@@ -686,7 +686,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* CSoundRecordMetaBlockHeaderAddress ( BrireTo.Native.CSoundRecordMetaBlock *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.CSoundRecordMetaBlock* CastCSoundRecordMetaBlock ( BrireTo.Native.CSoundRecordMetaBlock *source, BrireTo.Native.CSoundRecordMetaBlock *unused ) 
@@ -702,17 +702,17 @@ internal partial class Module1
     {
         BrireTo.Native.CSoundRecordMetaBlock *inner;
     
-        inner = (BrireTo.Native.CSoundRecordMetaBlock *)((char *)source + 8);
+        inner = (BrireTo.Native.CSoundRecordMetaBlock *)((byte *)source + 8);
         lto(inner);
         // The +28 offset is not aligned to 8, unlike the +16 used by the collection helpers. Its
         // value has to match the native layout exactly.
-        ltc((BrireTo.Native.ISoundRecordMetaBlock *)((char *)source + 28));
+        ltc((BrireTo.Native.ISoundRecordMetaBlock *)((byte *)source + 28));
         // The IMetaBlock base view is last and reuses the first interface address.
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
     internal static unsafe void* IMetaBlockInfoHeaderAddress ( BrireTo.Native.IMetaBlockInfo *source ) 
     {
-        return (char *)source - 12;
+        return (byte *)source - 12;
     }
     
     internal static unsafe BrireTo.Native.IMetaBlockInfo* CastIMetaBlockInfo ( BrireTo.Native.IMetaBlockInfo *source, BrireTo.Native.IMetaBlockInfo *unused ) 
@@ -723,13 +723,13 @@ internal partial class Module1
     {
         BrireTo.Native.IMetaBlockInfo *inner;
     
-        inner = (BrireTo.Native.IMetaBlockInfo *)((char *)source + 12);
+        inner = (BrireTo.Native.IMetaBlockInfo *)((byte *)source + 12);
         lrn(inner);
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
     internal static unsafe void* CMetaBlockInfoHeaderAddress ( BrireTo.Native.CMetaBlockInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.CMetaBlockInfo* CastCMetaBlockInfo ( BrireTo.Native.CMetaBlockInfo *source, BrireTo.Native.CMetaBlockInfo *unused ) 
@@ -744,9 +744,9 @@ internal partial class Module1
     {
         BrireTo.Native.CMetaBlockInfo *inner;
     
-        inner = (BrireTo.Native.CMetaBlockInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.CMetaBlockInfo *)((byte *)source + 8);
         lrt(inner);
-        lrn((BrireTo.Native.IMetaBlockInfo *)((char *)source + 28));
+        lrn((BrireTo.Native.IMetaBlockInfo *)((byte *)source + 28));
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
     /// <summary>
@@ -755,7 +755,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ISoundRecordInfoHeaderAddress ( BrireTo.Native.ISoundRecordInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.ISoundRecordInfo* CastISoundRecordInfo ( BrireTo.Native.ISoundRecordInfo *source, BrireTo.Native.ISoundRecordInfo *unused ) 
@@ -770,16 +770,16 @@ internal partial class Module1
     {
         BrireTo.Native.ISoundRecordInfo *inner;
     
-        inner = (BrireTo.Native.ISoundRecordInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.ISoundRecordInfo *)((byte *)source + 8);
         lsi(inner);
         // The +24 offset is specific to this interface's object. Reusing +28 from
         // ReleaseCMetaBlockInfo would point 4 bytes too far.
-        lrn((BrireTo.Native.IMetaBlockInfo *)((char *)source + 24));
+        lrn((BrireTo.Native.IMetaBlockInfo *)((byte *)source + 24));
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
     internal static unsafe void* CSoundRecordInfoHeaderAddress ( BrireTo.Native.CSoundRecordInfo *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.CSoundRecordInfo* CastCSoundRecordInfo ( BrireTo.Native.CSoundRecordInfo *source, BrireTo.Native.CSoundRecordInfo *unused ) 
@@ -794,12 +794,12 @@ internal partial class Module1
     {
         BrireTo.Native.CSoundRecordInfo *inner;
     
-        inner = (BrireTo.Native.CSoundRecordInfo *)((char *)source + 8);
+        inner = (BrireTo.Native.CSoundRecordInfo *)((byte *)source + 8);
         lsl(inner);
         // ISoundRecordInfo sits 4 bytes after IMetaBlockInfo in this object (+32 versus +28). Both
         // offsets have to move together if the layout changes.
-        lsi((BrireTo.Native.ISoundRecordInfo *)((char *)source + 32));
-        lrn((BrireTo.Native.IMetaBlockInfo *)((char *)source + 28));
+        lsi((BrireTo.Native.ISoundRecordInfo *)((byte *)source + 32));
+        lrn((BrireTo.Native.IMetaBlockInfo *)((byte *)source + 28));
         // The base step always comes last across all meta-block helpers. Keeping it last means no
         // later step is handed a view after the base step has run on it.
         lbh((BrireTo.Native.IMetaBlock *)inner);
@@ -815,7 +815,7 @@ internal partial class Module1
     }
     internal static unsafe void* IManifestMetaBlockHeaderAddress ( BrireTo.Native.IManifestMetaBlock *source ) 
     {
-        return (char *)source - 12;
+        return (byte *)source - 12;
     }
     
     internal static unsafe BrireTo.Native.IManifestMetaBlock* CastIManifestMetaBlock ( BrireTo.Native.IManifestMetaBlock *source, BrireTo.Native.IManifestMetaBlock *unused ) 
@@ -826,13 +826,13 @@ internal partial class Module1
     {
         BrireTo.Native.IManifestMetaBlock *inner;
     
-        inner = (BrireTo.Native.IManifestMetaBlock *)((char *)source + 12);
+        inner = (BrireTo.Native.IManifestMetaBlock *)((byte *)source + 12);
         lul(inner);
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
     internal static unsafe void* CManifestMetaBlockHeaderAddress ( BrireTo.Native.CManifestMetaBlock *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.CManifestMetaBlock* CastCManifestMetaBlock ( BrireTo.Native.CManifestMetaBlock *source, BrireTo.Native.CManifestMetaBlock *unused ) 
@@ -847,9 +847,9 @@ internal partial class Module1
     {
         BrireTo.Native.CManifestMetaBlock *inner;
     
-        inner = (BrireTo.Native.CManifestMetaBlock *)((char *)source + 8);
+        inner = (BrireTo.Native.CManifestMetaBlock *)((byte *)source + 8);
         lux(inner);
-        lul((BrireTo.Native.IManifestMetaBlock *)((char *)source + 28));
+        lul((BrireTo.Native.IManifestMetaBlock *)((byte *)source + 28));
         lbh((BrireTo.Native.IMetaBlock *)inner);
     }
     internal static unsafe void* IListCMetaBlockInfoAddress ( BrireTo.Native.IList_CMetaBlockInfo *source ) 
@@ -897,7 +897,7 @@ internal partial class Module1
     }
     internal static unsafe void* SRt60TimeSampleHeaderAddress ( BrireTo.Native.SRt60TimeSample_t *source ) 
     {
-        return (char *)source - 8;
+        return (byte *)source - 8;
     }
     
     internal static unsafe BrireTo.Native.SRt60TimeSample_t* CastSRt60TimeSample ( BrireTo.Native.SRt60TimeSample_t *source, BrireTo.Native.SRt60TimeSample_t *unused ) 
@@ -912,7 +912,7 @@ internal partial class Module1
     {
         BrireTo.Native.SRt60TimeSample_t *inner;
     
-        inner = (BrireTo.Native.SRt60TimeSample_t *)((char *)source + 8);
+        inner = (BrireTo.Native.SRt60TimeSample_t *)((byte *)source + 8);
         lyo(inner);
         kuh((BrireTo.Native.ISupportByteArrayConversion *)inner);
     }
