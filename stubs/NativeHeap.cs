@@ -19,7 +19,7 @@ internal static unsafe class NativeHeap
     private static readonly HashSet<uint> liveBlocks = new HashSet<uint>();
     private static readonly List<KeyValuePair<uint, Type>> liveViews = new List<KeyValuePair<uint, Type>>();
 
-    [DllImport("libc", SetLastError = true)]
+    [DllImport("libc")]
     private static extern IntPtr mmap(IntPtr addr, UIntPtr length, int prot, int flags, int fd, IntPtr offset);
 
     /// <summary>
