@@ -25,8 +25,7 @@ internal partial class Module1
         // Zero means there is nothing to release, so hgs is skipped. Calling this twice on a
         // record whose offset-4 value is still non-zero calls hgs twice, because the value is not
         // cleared here.
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -38,8 +37,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -48,8 +46,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -58,8 +55,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -68,8 +64,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -78,8 +73,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -88,8 +82,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -98,8 +91,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -108,8 +100,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -118,8 +109,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -128,8 +118,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -138,8 +127,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -148,8 +136,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -158,8 +145,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -168,8 +154,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -178,8 +163,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -188,8 +172,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -198,8 +181,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -208,8 +190,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -218,8 +199,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -228,8 +208,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -238,8 +217,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -248,8 +226,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -258,8 +235,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -268,8 +244,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -278,8 +253,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -288,8 +262,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -298,8 +271,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -308,8 +280,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -318,8 +289,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -328,8 +298,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -338,8 +307,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -348,8 +316,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -358,8 +325,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -368,8 +334,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -378,8 +343,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -388,8 +352,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -398,8 +361,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -408,8 +370,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -418,8 +379,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -428,8 +388,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -438,8 +397,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -448,8 +406,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -458,8 +415,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -468,8 +424,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -478,8 +433,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -488,8 +442,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -498,8 +451,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -508,8 +460,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -518,8 +469,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -528,8 +478,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -538,8 +487,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -548,8 +496,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -558,8 +505,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -568,8 +514,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -578,8 +523,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -588,8 +532,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -598,8 +541,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -608,8 +550,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -618,8 +559,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -628,8 +568,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -638,8 +577,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -648,8 +586,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -658,8 +595,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -668,8 +604,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -678,8 +613,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -688,8 +622,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -698,8 +631,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -708,8 +640,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -718,8 +649,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -728,8 +658,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -738,8 +667,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -770,8 +698,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -780,8 +707,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -790,8 +716,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -800,8 +725,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -810,8 +734,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -820,8 +743,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -833,8 +755,7 @@ internal partial class Module1
     internal static float GetObaFrequencyValue(EObaBandwidth octave, int ndx)
     {
         // The result is returned as-is. No unit conversion or rounding is applied here.
-        var num = SlmConstants.GetObaFrequencyValue(octave, ndx);
-        return num;
+        return SlmConstants.GetObaFrequencyValue(octave, ndx);
     }
     /// <summary>
     /// The count accessors below return SlmConstants values unchanged. Callers that size arrays
@@ -999,38 +920,31 @@ internal partial class Module1
     /// </summary>
     internal static float GetPercent05Value()
     {
-        var num = SlmConstants.Percent05;
-        return num;
+        return SlmConstants.Percent05;
     }
     internal static float GetPercent10Value()
     {
-        var num = SlmConstants.Percent10;
-        return num;
+        return SlmConstants.Percent10;
     }
     internal static float GetPercent90Value()
     {
-        var num = SlmConstants.Percent90;
-        return num;
+        return SlmConstants.Percent90;
     }
     internal static float GetPercent95Value()
     {
-        var num = SlmConstants.Percent95;
-        return num;
+        return SlmConstants.Percent95;
     }
     internal static float GetPercent100Value()
     {
-        var num = SlmConstants.Percent100;
-        return num;
+        return SlmConstants.Percent100;
     }
     internal static float GetPermil05Value()
     {
-        var num = SlmConstants.Permil05;
-        return num;
+        return SlmConstants.Permil05;
     }
     internal static float GetPermil10Value()
     {
-        var num = SlmConstants.Permil10;
-        return num;
+        return SlmConstants.Permil10;
     }
     /// <summary>
     /// The Raw variant reads a separate SlmConstants field from GetPermil05Value. Any relation
@@ -1038,13 +952,11 @@ internal partial class Module1
     /// </summary>
     internal static float GetPermil05RawValue()
     {
-        var num = SlmConstants.Permil05Raw;
-        return num;
+        return SlmConstants.Permil05Raw;
     }
     internal static float GetPermil10RawValue()
     {
-        var num = SlmConstants.Permil10Raw;
-        return num;
+        return SlmConstants.Permil10Raw;
     }
     /// <summary>
     /// The limits and thresholds below are returned unchanged from SlmConstants. The dB suffix on
@@ -1052,28 +964,23 @@ internal partial class Module1
     /// </summary>
     internal static float GetBtLowLimit()
     {
-        var num = SlmConstants.BtLowLimit;
-        return num;
+        return SlmConstants.BtLowLimit;
     }
     internal static float GetT20BkLowLimitDb()
     {
-        var num = SlmConstants.T20BkLowLimitdB;
-        return num;
+        return SlmConstants.T20BkLowLimitdB;
     }
     internal static float GetT30BkLowLimitDb()
     {
-        var num = SlmConstants.T30BkLowLimitdB;
-        return num;
+        return SlmConstants.T30BkLowLimitdB;
     }
     internal static float GetCoFairThreshold()
     {
-        var num = SlmConstants.CoFairThreshold;
-        return num;
+        return SlmConstants.CoFairThreshold;
     }
     internal static float GetCoGoodThreshold()
     {
-        var num = SlmConstants.CoGoodThreshold;
-        return num;
+        return SlmConstants.CoGoodThreshold;
     }
     internal static int GetChunkSize()
     {
@@ -1081,8 +988,7 @@ internal partial class Module1
     }
     internal static float GetMaxCalScale()
     {
-        var num = SlmConstants.MaxCalScale;
-        return num;
+        return SlmConstants.MaxCalScale;
     }
     /// <summary>
     /// The flash version is returned as a float, so callers comparing versions compare
@@ -1090,8 +996,7 @@ internal partial class Module1
     /// </summary>
     internal static float GetFlashSd2MinVersion()
     {
-        var num = SlmConstants.FlashSD2MinVersion;
-        return num;
+        return SlmConstants.FlashSD2MinVersion;
     }
     /// <summary>
     /// This is a literal 0x10, which is 16 decimal. Unlike the neighbouring accessors, it is not
@@ -1109,8 +1014,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -1119,8 +1023,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -1129,8 +1032,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -1139,8 +1041,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -1149,8 +1050,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -1159,8 +1059,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -1214,8 +1113,7 @@ internal partial class Module1
     /// </summary>
     internal static float GetOverallUpdateTime()
     {
-        var num = SpartanConstants.OverallUpdateTime;
-        return num;
+        return SpartanConstants.OverallUpdateTime;
     }
     internal static int GetOverallUpdatesPerSec()
     {
@@ -1262,8 +1160,7 @@ internal partial class Module1
     /// </summary>
     internal static float GetOshaHcCriterionLevel()
     {
-        var num = SpartanConstants.OshaHcCriterionLevel;
-        return num;
+        return SpartanConstants.OshaHcCriterionLevel;
     }
     /// <summary>
     /// The version accessors below each return one SpartanConstants field. Pairs such as
@@ -1474,8 +1371,7 @@ internal partial class Module1
     {
         var blk = (byte*)a;
         uint num = *(uint*)(blk + 4);
-        bool flag = num > 0;
-        if (flag)
+        if (num > 0)
         {
             hgs(num);
         }
@@ -1487,8 +1383,7 @@ internal partial class Module1
     /// </summary>
     internal static float GetLdInvalidValue()
     {
-        var num = LDConstants.InvalidVal;
-        return num;
+        return LDConstants.InvalidVal;
     }
     /// <summary>
     /// The time factors below come from LDConstants. The seconds factors are int, while the milli
@@ -1543,8 +1438,7 @@ internal partial class Module1
     /// </summary>
     internal static float GetMaxDb()
     {
-        var num = LDConstants.MaxdB;
-        return num;
+        return LDConstants.MaxdB;
     }
 
 }
