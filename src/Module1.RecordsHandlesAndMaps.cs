@@ -607,7 +607,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ReleaseStdApBuffer(ReferenceHandle* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -680,20 +680,20 @@ internal partial class Module1
 	internal static unsafe void DestroyTreeNodes(aq* tree, bb* _Rootnode)
 	{
 		bb* next = _Rootnode;
-		if (*(sbyte*)((nint)(void*)_Rootnode + 13) == 0)
+		if (*(sbyte*)((nint)_Rootnode + 13) == 0)
 		{
 			do
 			{
 				// The child at offset 8 is freed before this node, so its link must be read while
 				// the node is still allocated.
-				Module1.DestroyTreeNodes(tree, (bb*)(*(int*)((nint)(void*)next + 8)));
+				Module1.DestroyTreeNodes(tree, (bb*)(*(int*)((nint)next + 8)));
 				// The next pointer is read before hgl frees the node, because reading it
 				// afterwards would touch freed memory.
 				next = (bb*)(*(int*)next);
-				Module1.hgl((void*)_Rootnode, 1U, 24U);
+				Module1.hgl(_Rootnode, 1U, 24U);
 				_Rootnode = next;
 			}
-			while (*(sbyte*)((nint)(void*)next + 13) == 0);
+			while (*(sbyte*)((nint)next + 13) == 0);
 		}
 	}
 
@@ -704,20 +704,20 @@ internal partial class Module1
 	internal static unsafe void DestroyKeyedTreeNodes(ar* tree, bc* _Rootnode)
 	{
 		bc* next = _Rootnode;
-		if (*(sbyte*)((nint)(void*)_Rootnode + 13) == 0)
+		if (*(sbyte*)((nint)_Rootnode + 13) == 0)
 		{
 			do
 			{
-				Module1.DestroyKeyedTreeNodes(tree, (bc*)(*(int*)((nint)(void*)next + 8)));
+				Module1.DestroyKeyedTreeNodes(tree, (bc*)(*(int*)((nint)next + 8)));
 				next = (bc*)(*(int*)next);
-				az* pair = (az*)((nint)(void*)_Rootnode + 16);
+				az* pair = (az*)((nint)_Rootnode + 16);
 				// The GCHandle must be freed before the node is released, otherwise the managed
 				// object stays rooted with nothing left to free it.
-				Module1.FreeHandle((at*)((nint)(void*)pair + 4));
-				Module1.hgl((void*)_Rootnode, 1U, 24U);
+				Module1.FreeHandle((at*)((nint)pair + 4));
+				Module1.hgl(_Rootnode, 1U, 24U);
 				_Rootnode = next;
 			}
-			while (*(sbyte*)((nint)(void*)next + 13) == 0);
+			while (*(sbyte*)((nint)next + 13) == 0);
 		}
 	}
 
@@ -775,9 +775,9 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void FreeTreeNode(ar* tree, bc* _Newnode)
 	{
-		az* pair = (az*)((nint)(void*)_Newnode + 16);
-		Module1.FreeHandle((at*)((nint)(void*)pair + 4));
-		Module1.hgl((void*)_Newnode, 1U, 24U);
+		az* pair = (az*)((nint)_Newnode + 16);
+		Module1.FreeHandle((at*)((nint)pair + 4));
+		Module1.hgl(_Newnode, 1U, 24U);
 	}
 
 	/// <summary>
@@ -804,9 +804,9 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe CTranslatorException* AssignTranslatorException(CTranslatorException* target, CTranslatorException* source)
 	{
-		*(uint*)((nint)(void*)target + 8) = *(uint*)((nint)(void*)source + 8);
-		*(uint*)((nint)(void*)target + 16) = *(uint*)((nint)(void*)source + 16);
-		*(uint*)((nint)(void*)target + 24) = *(uint*)((nint)(void*)source + 24);
+		*(uint*)((nint)target + 8) = *(uint*)((nint)source + 8);
+		*(uint*)((nint)target + 16) = *(uint*)((nint)source + 16);
+		*(uint*)((nint)target + 24) = *(uint*)((nint)source + 24);
 		return target;
 	}
 
@@ -815,16 +815,16 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe CTranslationResult* AssignTranslationResult(CTranslationResult* target, CTranslationResult* source)
 	{
-		*(uint*)((nint)(void*)target + 4) = *(uint*)((nint)(void*)source + 4);
-		*(uint*)((nint)(void*)target + 8) = *(uint*)((nint)(void*)source + 8);
-		*(uint*)((nint)(void*)target + 12) = *(uint*)((nint)(void*)source + 12);
-		*(uint*)((nint)(void*)target + 16) = *(uint*)((nint)(void*)source + 16);
+		*(uint*)((nint)target + 4) = *(uint*)((nint)source + 4);
+		*(uint*)((nint)target + 8) = *(uint*)((nint)source + 8);
+		*(uint*)((nint)target + 12) = *(uint*)((nint)source + 12);
+		*(uint*)((nint)target + 16) = *(uint*)((nint)source + 16);
 		return target;
 	}
 
 	internal static unsafe void ReleaseStdIeBuffer(ie* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -833,7 +833,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdIgBuffer(ig* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -842,7 +842,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdIcBuffer(ic* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -851,7 +851,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdIbBuffer(ib* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -865,13 +865,13 @@ internal partial class Module1
 	internal static unsafe ib* ResetStdIbBuffer(ib* buffer)
 	{
 		*(int*)buffer = 0;
-		*(int*)((nint)(void*)buffer + 4) = 0;
+		*(int*)((nint)buffer + 4) = 0;
 		return buffer;
 	}
 
 	internal static unsafe void ReleaseStdIrBuffer(ir* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -880,7 +880,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdEwBuffer(ew* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -889,7 +889,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdHrBuffer(hr* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -898,7 +898,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdGyBuffer(gy* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -907,7 +907,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdHpBuffer(hp* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -916,7 +916,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdHcBuffer(hc* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -925,7 +925,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdJdBuffer(jd* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -934,7 +934,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdHoBuffer(ho* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -943,7 +943,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdJiBuffer(ji* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -952,7 +952,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdJhBuffer(jh* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -990,7 +990,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdJlBuffer(jl* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -1017,7 +1017,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdHwBuffer(hw* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
@@ -1026,7 +1026,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseStdJpBuffer(jp* buffer)
 	{
-		uint storage = *(uint*)((nint)(void*)buffer + 4);
+		uint storage = *(uint*)((nint)buffer + 4);
 		if (storage != 0U)
 		{
 			Module1.hgs(storage);
