@@ -683,10 +683,10 @@ internal partial class Module1
         return SlmLegacy.IsValid(val);
     }
     /// <summary>
-    /// The unsafe modifier is not needed by this body. The rate mapping, including how unknown
-    /// input rates are treated, is decided by SlmLegacy.GetAudioSampleRate.
+    /// The rate mapping, including how unknown input rates are treated, is decided by
+    /// SlmLegacy.GetAudioSampleRate.
     /// </summary>
-    internal unsafe static int ResolveAudioSampleRate(int samplingRate)
+    internal static int ResolveAudioSampleRate(int samplingRate)
     {
         return SlmLegacy.GetAudioSampleRate(samplingRate);
     }

@@ -965,27 +965,27 @@ internal partial class Module1
 	/// </summary>
 	internal static long TicksPerMillisecond()
 	{
-		return 10000L;
+		return TimeSpan.TicksPerMillisecond;
 	}
 
 	internal static long TicksPerSecond()
 	{
-		return 10000000L;
+		return TimeSpan.TicksPerSecond;
 	}
 
 	internal static long TicksPerMinute()
 	{
-		return 600000000L;
+		return TimeSpan.TicksPerMinute;
 	}
 
 	internal static long TicksPerHour()
 	{
-		return 36000000000L;
+		return TimeSpan.TicksPerHour;
 	}
 
 	internal static long TicksPerDay()
 	{
-		return 864000000000L;
+		return TimeSpan.TicksPerDay;
 	}
 
 	internal static unsafe void ReleaseStdJlBuffer(jl* buffer)
